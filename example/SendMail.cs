@@ -1,4 +1,4 @@
-#:project ../src/ralnoBex/Dornevik/Dornevik.csproj
+#:project ../src/RenneDor/Dornevik/Dornevik.csproj
 using System.Net.Mail;
 using RenneDor.Dornevik.MailModule;
 
